@@ -88,4 +88,34 @@ namespace SisLib
     
     [ComVisible(false)]
     public delegate void _DSisEvents_DblClickEventHandler();
+    
+    [ComEventInterfaceAttribute(typeof(_DSisEvents), typeof(_DSisEvents_EventProvider))]
+    public interface _DSisEvents_Event
+    {
+        event _DSisEvents_AppCommandEventHandler AppCommand;
+        
+        event _DSisEvents_CommandActionEventHandler CommandAction;
+        
+        event _DSisEvents_DatasetItemEditEventHandler DatasetItemEdit;
+        
+        event _DSisEvents_MessageChangeEventHandler MessageChange;
+        
+        event _DSisEvents_PromptChangeEventHandler PromptChange;
+        
+        event _DSisEvents_SelectionChangeEventHandler SelectionChange;
+        
+        event _DSisEvents_SnapEventHandler Snap;
+        
+        event _DSisEvents_LicenceErrorEventHandler LicenceError;
+        
+        event _DSisEvents_MouseTrackEventHandler MouseTrack;
+        
+        event _DSisEvents_ScaleChangeEventHandler ScaleChange;
+        
+        event _DSisEvents_DblClickEventHandler DblClick;
+    }
+    
+    public interface Sis : _DSis, _DSisEvents_Event
+    {
+    }
 }

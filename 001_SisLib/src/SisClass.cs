@@ -929,7 +929,7 @@ namespace SisLib
         [DispId(0x1b4), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int MoveCursor([MarshalAs(UnmanagedType.BStr)] string cursor, int nDelta);
         [DispId(0x1b5), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        public virtual extern short Snap(double x, double y, double z);
+        extern short _DSis.Snap(double x, double y, double z);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x1b6)]
         public virtual extern short CloseCursor([MarshalAs(UnmanagedType.BStr)] string cursor);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x1b7)]
@@ -1112,5 +1112,16 @@ namespace SisLib
         public virtual extern short Publish([MarshalAs(UnmanagedType.BStr)] string clsPublish, [MarshalAs(UnmanagedType.BStr)] string filename, [MarshalAs(UnmanagedType.BStr)] string parameters);
         [DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
+        public virtual extern event _DSisEvents_AppCommandEventHandler AppCommand;
+        public virtual extern event _DSisEvents_CommandActionEventHandler CommandAction;
+        public virtual extern event _DSisEvents_DatasetItemEditEventHandler DatasetItemEdit;
+        public virtual extern event _DSisEvents_MessageChangeEventHandler MessageChange;
+        public virtual extern event _DSisEvents_PromptChangeEventHandler PromptChange;
+        public virtual extern event _DSisEvents_SelectionChangeEventHandler SelectionChange;
+        public virtual extern event _DSisEvents_SnapEventHandler Snap;
+        public virtual extern event _DSisEvents_LicenceErrorEventHandler LicenceError;
+        public virtual extern event _DSisEvents_MouseTrackEventHandler MouseTrack;
+        public virtual extern event _DSisEvents_ScaleChangeEventHandler ScaleChange;
+        public virtual extern event _DSisEvents_DblClickEventHandler DblClick;
     }
 }

@@ -752,6 +752,16 @@ namespace AxSisLib {
             return returnValue;
         }
         
+        private SisLib._DSis ocx;
+        
+        private AxSisEventMulticaster eventMulticaster;
+        
+        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        
+        public AxSis() : 
+                base("2f74f0cf-61b6-11e0-9ecd-005056c00008") {
+        }
+        
         /// <summary>
         /// Relies on ocx already set by AttachInterfaces, because the connection point is looked up
         /// on that object. If it fails, the exception is discarded and no callbacks reach the
@@ -789,6 +799,17 @@ namespace AxSisLib {
             }
         }
         
+        private _DSisEvents_AppCommandEventHandler b;
+        
+        public event _DSisEvents_AppCommandEventHandler AppCommand {
+            add {
+                this.b += value;
+            }
+            remove {
+                this.b -= value;
+            }
+        }
+        
         /// <summary>
         /// Reached from AxSisEventMulticaster.AppCommand. When field b is null the callback is
         /// dropped without error; otherwise sender and e are passed on unchanged.
@@ -796,6 +817,17 @@ namespace AxSisLib {
         internal void RaiseOnAppCommand(object sender, _DSisEvents_AppCommandEvent e) {
             if ((this.b != null)) {
                 this.b(sender, e);
+            }
+        }
+        
+        private _DSisEvents_CommandActionEventHandler c;
+        
+        public event _DSisEvents_CommandActionEventHandler CommandAction {
+            add {
+                this.c += value;
+            }
+            remove {
+                this.c -= value;
             }
         }
         
@@ -808,12 +840,34 @@ namespace AxSisLib {
             }
         }
         
+        private _DSisEvents_DatasetItemEditEventHandler g;
+        
+        public event _DSisEvents_DatasetItemEditEventHandler DatasetItemEdit {
+            add {
+                this.g += value;
+            }
+            remove {
+                this.g -= value;
+            }
+        }
+        
         /// <summary>
         /// Reached from AxSisEventMulticaster.DatasetItemEdit. When g is null nothing is called.
         /// </summary>
         internal void RaiseOnDatasetItemEdit(object sender, _DSisEvents_DatasetItemEditEvent e) {
             if ((this.g != null)) {
                 this.g(sender, e);
+            }
+        }
+        
+        private System.EventHandler i;
+        
+        public event System.EventHandler MessageChange {
+            add {
+                this.i += value;
+            }
+            remove {
+                this.i -= value;
             }
         }
         
@@ -827,12 +881,34 @@ namespace AxSisLib {
             }
         }
         
+        private System.EventHandler j;
+        
+        public event System.EventHandler PromptChange {
+            add {
+                this.j += value;
+            }
+            remove {
+                this.j -= value;
+            }
+        }
+        
         /// <summary>
         /// Reached from AxSisEventMulticaster.PromptChange, also with an empty EventArgs.
         /// </summary>
         internal void RaiseOnPromptChange(object sender, System.EventArgs e) {
             if ((this.j != null)) {
                 this.j(sender, e);
+            }
+        }
+        
+        private _DSisEvents_SelectionChangeEventHandler k;
+        
+        public event _DSisEvents_SelectionChangeEventHandler SelectionChange {
+            add {
+                this.k += value;
+            }
+            remove {
+                this.k -= value;
             }
         }
         
@@ -846,6 +922,17 @@ namespace AxSisLib {
             }
         }
         
+        private _DSisEvents_SnapEventHandler l;
+        
+        public event _DSisEvents_SnapEventHandler SnapEvent {
+            add {
+                this.l += value;
+            }
+            remove {
+                this.l -= value;
+            }
+        }
+        
         /// <summary>
         /// Reached from AxSisEventMulticaster.Snap, whose name differs from this method's.
         /// </summary>
@@ -855,12 +942,34 @@ namespace AxSisLib {
             }
         }
         
+        private System.EventHandler o;
+        
+        public event System.EventHandler LicenceError {
+            add {
+                this.o += value;
+            }
+            remove {
+                this.o -= value;
+            }
+        }
+        
         /// <summary>
         /// Reached from AxSisEventMulticaster.LicenceError with an empty EventArgs.
         /// </summary>
         internal void RaiseOnLicenceError(object sender, System.EventArgs e) {
             if ((this.o != null)) {
                 this.o(sender, e);
+            }
+        }
+        
+        private _DSisEvents_MouseTrackEventHandler p;
+        
+        public event _DSisEvents_MouseTrackEventHandler MouseTrack {
+            add {
+                this.p += value;
+            }
+            remove {
+                this.p -= value;
             }
         }
         
@@ -874,12 +983,34 @@ namespace AxSisLib {
             }
         }
         
+        private _DSisEvents_ScaleChangeEventHandler q;
+        
+        public event _DSisEvents_ScaleChangeEventHandler ScaleChange {
+            add {
+                this.q += value;
+            }
+            remove {
+                this.q -= value;
+            }
+        }
+        
         /// <summary>
         /// Reached from AxSisEventMulticaster.ScaleChange.
         /// </summary>
         internal void RaiseOnScaleChange(object sender, _DSisEvents_ScaleChangeEvent e) {
             if ((this.q != null)) {
                 this.q(sender, e);
+            }
+        }
+        
+        private System.EventHandler t;
+        
+        public event System.EventHandler DblClick {
+            add {
+                this.t += value;
+            }
+            remove {
+                this.t -= value;
             }
         }
         
@@ -1117,5 +1248,7 @@ namespace AxSisLib {
     public delegate void _DSisEvents_ScaleChangeEventHandler(object sender, _DSisEvents_ScaleChangeEvent e);
     
     public delegate void _DSisEvents_SelectionChangeEventHandler(object sender, _DSisEvents_SelectionChangeEvent e);
+    
+    public delegate void _DSisEvents_SnapEventHandler(object sender, _DSisEvents_SnapEvent e);
 }
 #pragma warning restore 1591
