@@ -99,6 +99,27 @@ namespace SisTests
         }
 
         [Fact]
+        public void Disposing_unadvises_every_sink_and_the_next_add_connects_again()
+        {
+            _DSisEvents_AppCommandEventHandler appCommand = comname => this.raised.Add("AppCommand " + comname);
+            _DSisEvents_DblClickEventHandler dblClick = () => this.raised.Add("DblClick");
+            this.provider.AppCommand += appCommand;
+            this.provider.DblClick += dblClick;
+
+            ((IDisposable)this.provider).Dispose();
+            Callbacks.RaiseEvery(this.standIn);
+
+            Assert.Equal(0, this.standIn.AdvisedSinks);
+            Assert.Empty(this.raised);
+
+            this.provider.AppCommand += appCommand;
+            this.standIn.Raise(sink => sink.AppCommand("Zoom"));
+
+            Assert.Equal(2, this.standIn.Calls.Count(call => call.Key == "FindConnectionPoint"));
+            Assert.Equal(new[] { "AppCommand Zoom" }, this.raised);
+        }
+
+        [Fact]
         public void Removing_a_handler_that_was_never_added_changes_nothing()
         {
             _DSisEvents_AppCommandEventHandler kept = comname => this.raised.Add(comname);

@@ -189,9 +189,9 @@ namespace SisLib
 	}
 	/// <summary>
 	/// Implements the events interface for the control. All eleven events share one connection
-	/// point and one list of sinks, which Init creates together and the last remove nulls together.
-	/// Every accessor takes the monitor on this instance, so adds and removes for different events
-	/// never interleave on that shared state.
+	/// point and one list of sinks, which Init creates together and the last remove or Dispose
+	/// nulls together. Every accessor takes the monitor on this instance, so adds and removes for
+	/// different events never interleave on that shared state.
 	/// </summary>
 	internal sealed class _DSisEvents_EventProvider : _DSisEvents_Event, IDisposable
 	{
@@ -1100,11 +1100,33 @@ namespace SisLib
 			this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer;
 		}
 		/// <summary>
-		/// Only suppresses finalization. It touches neither the sink list nor the connection point,
-		/// so subscriptions end only through the remove accessors.
+		/// Unadvises every sink still listed and releases the connection point, so the control
+		/// calls no handler after disposal; a later add connects again through Init.
 		/// </summary>
 		public void Dispose()
 		{
+			bool lockTaken = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this, ref lockTaken);
+				if (this.m_ConnectionPoint != null)
+				{
+					foreach (_DSisEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+					{
+						this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					System.Threading.Monitor.Exit(this);
+				}
+			}
 			System.GC.SuppressFinalize(this);
 		}
 	}
