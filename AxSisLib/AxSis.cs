@@ -799,227 +799,128 @@ namespace AxSisLib {
             }
         }
         
-        private _DSisEvents_AppCommandEventHandler b;
-        
-        public event _DSisEvents_AppCommandEventHandler AppCommand {
-            add {
-                this.b += value;
-            }
-            remove {
-                this.b -= value;
-            }
-        }
+        public event _DSisEvents_AppCommandEventHandler AppCommand;
         
         /// <summary>
-        /// Reached from AxSisEventMulticaster.AppCommand. When field b is null the callback is
+        /// Reached from AxSisEventMulticaster.AppCommand. With no handler the callback is
         /// dropped without error; otherwise sender and e are passed on unchanged.
         /// </summary>
         internal void RaiseOnAppCommand(object sender, _DSisEvents_AppCommandEvent e) {
-            if ((this.b != null)) {
-                this.b(sender, e);
+            if ((this.AppCommand != null)) {
+                this.AppCommand(sender, e);
             }
         }
         
-        private _DSisEvents_CommandActionEventHandler c;
-        
-        public event _DSisEvents_CommandActionEventHandler CommandAction {
-            add {
-                this.c += value;
-            }
-            remove {
-                this.c -= value;
-            }
-        }
+        public event _DSisEvents_CommandActionEventHandler CommandAction;
         
         /// <summary>
-        /// Reached from AxSisEventMulticaster.CommandAction. A null c means nothing is called.
+        /// Reached from AxSisEventMulticaster.CommandAction. With no handler nothing is called.
         /// </summary>
         internal void RaiseOnCommandAction(object sender, _DSisEvents_CommandActionEvent e) {
-            if ((this.c != null)) {
-                this.c(sender, e);
+            if ((this.CommandAction != null)) {
+                this.CommandAction(sender, e);
             }
         }
         
-        private _DSisEvents_DatasetItemEditEventHandler g;
-        
-        public event _DSisEvents_DatasetItemEditEventHandler DatasetItemEdit {
-            add {
-                this.g += value;
-            }
-            remove {
-                this.g -= value;
-            }
-        }
+        public event _DSisEvents_DatasetItemEditEventHandler DatasetItemEdit;
         
         /// <summary>
-        /// Reached from AxSisEventMulticaster.DatasetItemEdit. When g is null nothing is called.
+        /// Reached from AxSisEventMulticaster.DatasetItemEdit. With no handler nothing is called.
         /// </summary>
         internal void RaiseOnDatasetItemEdit(object sender, _DSisEvents_DatasetItemEditEvent e) {
-            if ((this.g != null)) {
-                this.g(sender, e);
+            if ((this.DatasetItemEdit != null)) {
+                this.DatasetItemEdit(sender, e);
             }
         }
         
-        private System.EventHandler i;
-        
-        public event System.EventHandler MessageChange {
-            add {
-                this.i += value;
-            }
-            remove {
-                this.i -= value;
-            }
-        }
+        public event System.EventHandler MessageChange;
         
         /// <summary>
         /// Reached from AxSisEventMulticaster.MessageChange with an EventArgs carrying no data.
-        /// When i is null nothing happens.
+        /// With no handler nothing happens.
         /// </summary>
         internal void RaiseOnMessageChange(object sender, System.EventArgs e) {
-            if ((this.i != null)) {
-                this.i(sender, e);
+            if ((this.MessageChange != null)) {
+                this.MessageChange(sender, e);
             }
         }
         
-        private System.EventHandler j;
-        
-        public event System.EventHandler PromptChange {
-            add {
-                this.j += value;
-            }
-            remove {
-                this.j -= value;
-            }
-        }
+        public event System.EventHandler PromptChange;
         
         /// <summary>
         /// Reached from AxSisEventMulticaster.PromptChange, also with an empty EventArgs.
         /// </summary>
         internal void RaiseOnPromptChange(object sender, System.EventArgs e) {
-            if ((this.j != null)) {
-                this.j(sender, e);
+            if ((this.PromptChange != null)) {
+                this.PromptChange(sender, e);
             }
         }
         
-        private _DSisEvents_SelectionChangeEventHandler k;
-        
-        public event _DSisEvents_SelectionChangeEventHandler SelectionChange {
-            add {
-                this.k += value;
-            }
-            remove {
-                this.k -= value;
-            }
-        }
+        public event _DSisEvents_SelectionChangeEventHandler SelectionChange;
         
         /// <summary>
-        /// Reached from AxSisEventMulticaster.SelectionChange. When k is null the selection counts
+        /// Reached from AxSisEventMulticaster.SelectionChange. With no handler the selection counts
         /// are discarded.
         /// </summary>
         internal void RaiseOnSelectionChange(object sender, _DSisEvents_SelectionChangeEvent e) {
-            if ((this.k != null)) {
-                this.k(sender, e);
+            if ((this.SelectionChange != null)) {
+                this.SelectionChange(sender, e);
             }
         }
         
-        private _DSisEvents_SnapEventHandler l;
-        
-        public event _DSisEvents_SnapEventHandler SnapEvent {
-            add {
-                this.l += value;
-            }
-            remove {
-                this.l -= value;
-            }
-        }
+        public event _DSisEvents_SnapEventHandler SnapEvent;
         
         /// <summary>
         /// Reached from AxSisEventMulticaster.Snap, whose name differs from this method's.
         /// </summary>
         internal void RaiseOnSnapEvent(object sender, _DSisEvents_SnapEvent e) {
-            if ((this.l != null)) {
-                this.l(sender, e);
+            if ((this.SnapEvent != null)) {
+                this.SnapEvent(sender, e);
             }
         }
         
-        private System.EventHandler o;
-        
-        public event System.EventHandler LicenceError {
-            add {
-                this.o += value;
-            }
-            remove {
-                this.o -= value;
-            }
-        }
+        public event System.EventHandler LicenceError;
         
         /// <summary>
         /// Reached from AxSisEventMulticaster.LicenceError with an empty EventArgs.
         /// </summary>
         internal void RaiseOnLicenceError(object sender, System.EventArgs e) {
-            if ((this.o != null)) {
-                this.o(sender, e);
+            if ((this.LicenceError != null)) {
+                this.LicenceError(sender, e);
             }
         }
         
-        private _DSisEvents_MouseTrackEventHandler p;
-        
-        public event _DSisEvents_MouseTrackEventHandler MouseTrack {
-            add {
-                this.p += value;
-            }
-            remove {
-                this.p -= value;
-            }
-        }
+        public event _DSisEvents_MouseTrackEventHandler MouseTrack;
         
         /// <summary>
         /// Reached from AxSisEventMulticaster.MouseTrack, which builds a new argument object on
         /// every callback.
         /// </summary>
         internal void RaiseOnMouseTrack(object sender, _DSisEvents_MouseTrackEvent e) {
-            if ((this.p != null)) {
-                this.p(sender, e);
+            if ((this.MouseTrack != null)) {
+                this.MouseTrack(sender, e);
             }
         }
         
-        private _DSisEvents_ScaleChangeEventHandler q;
-        
-        public event _DSisEvents_ScaleChangeEventHandler ScaleChange {
-            add {
-                this.q += value;
-            }
-            remove {
-                this.q -= value;
-            }
-        }
+        public event _DSisEvents_ScaleChangeEventHandler ScaleChange;
         
         /// <summary>
         /// Reached from AxSisEventMulticaster.ScaleChange.
         /// </summary>
         internal void RaiseOnScaleChange(object sender, _DSisEvents_ScaleChangeEvent e) {
-            if ((this.q != null)) {
-                this.q(sender, e);
+            if ((this.ScaleChange != null)) {
+                this.ScaleChange(sender, e);
             }
         }
         
-        private System.EventHandler t;
-        
-        public event System.EventHandler DblClick {
-            add {
-                this.t += value;
-            }
-            remove {
-                this.t -= value;
-            }
-        }
+        public event System.EventHandler DblClick;
         
         /// <summary>
         /// Reached from AxSisEventMulticaster.DblClick with an empty EventArgs.
         /// </summary>
         internal void RaiseOnDblClick(object sender, System.EventArgs e) {
-            if ((this.t != null)) {
-                this.t(sender, e);
+            if ((this.DblClick != null)) {
+                this.DblClick(sender, e);
             }
         }
     }
