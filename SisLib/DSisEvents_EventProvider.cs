@@ -68,14 +68,14 @@ namespace SisLib
 			}
 		}
 		/// <summary>
-		/// Forwards name, flags and id unchanged; flags stays the 16-bit value the interface
+		/// Forwards dataset, edit and nItems unchanged; edit stays the 16-bit value the interface
 		/// declares.
 		/// </summary>
-		public void DatasetItemEdit(string name, short flags, int id)
+		public void DatasetItemEdit(string dataset, short edit, int nItems)
 		{
 			if (m_DatasetItemEditDelegate != null)
 			{
-				m_DatasetItemEditDelegate(name, flags, id);
+				m_DatasetItemEditDelegate(dataset, edit, nItems);
 				return;
 			}
 		}
@@ -104,11 +104,11 @@ namespace SisLib
 		/// <summary>
 		/// Passes the two integers and the text to the handler in the order the control gave them.
 		/// </summary>
-		public void SelectionChange(int first, int second, string text)
+		public void SelectionChange(int nEditable, int nHittable, string commonClass)
 		{
 			if (m_SelectionChangeDelegate != null)
 			{
-				m_SelectionChangeDelegate(first, second, text);
+				m_SelectionChangeDelegate(nEditable, nHittable, commonClass);
 				return;
 			}
 		}
@@ -227,8 +227,7 @@ namespace SisLib
 				80,86,192,0,8
 			});
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)point;
-			this.m_ConnectionPoint = connectionPoint;
+			this.m_ConnectionPoint = point;
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		/// <summary>
