@@ -212,20 +212,15 @@ namespace SisLib
 		/// </summary>
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 		/// <summary>
-		/// Looks up the control's connection point for the events interface identified by the IID
-		/// built from the byte array, then starts an empty sink list. A failing lookup throws out
+		/// Looks up the control's connection point for the events interface by the IID of
+		/// _DSisEvents, then starts an empty sink list. A failing lookup throws out
 		/// of FindConnectionPoint before either field is assigned, so the provider stays
 		/// unconnected and the next add tries again.
 		/// </summary>
 		private void Init()
 		{
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint point = null;
-			Guid guid = new Guid(new byte[]
-			{
-				192,201,116,47,182,
-				97,224,17,154,137,0,
-				80,86,192,0,8
-			});
+			Guid guid = typeof(_DSisEvents).GUID;
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
 			this.m_ConnectionPoint = point;
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
