@@ -12,7 +12,7 @@ namespace SisLib
         short AddToList([MarshalAs(UnmanagedType.BStr)] string list);
         [DispId(12), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         short AllowCommands(short flag, [MarshalAs(UnmanagedType.BStr)] string listcom);
-        [DispId(13), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(13), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         short ArcTo(double degree, double x, double y);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(14)]
         short CanDoCommand([MarshalAs(UnmanagedType.BStr)] string comname);
@@ -34,7 +34,7 @@ namespace SisLib
         short CopyListItems([MarshalAs(UnmanagedType.BStr)] string list);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x17)]
         short CreateAreaFromLines([MarshalAs(UnmanagedType.BStr)] string list, short bDelete, short createOption);
-        [DispId(0x18), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0x18), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         short CreateAreaLocus([MarshalAs(UnmanagedType.BStr)] string locus);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x19)]
         short CreateBds([MarshalAs(UnmanagedType.BStr)] string filename);
@@ -56,13 +56,13 @@ namespace SisLib
         short CreateDbPointOverlay(short pos, [MarshalAs(UnmanagedType.BStr)] string prj, [MarshalAs(UnmanagedType.BStr)] string rs, [MarshalAs(UnmanagedType.BStr)] string aclass, short nfX, short nfY, short nfId, short nfSr, short nfZ, short nfUnused, double span);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x22)]
         short CreateDoubleBoolean([MarshalAs(UnmanagedType.BStr)] string list1, short boolop1, [MarshalAs(UnmanagedType.BStr)] string list2, short boolop2, short boolop3);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x23), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x23), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         short CreateGazEntry(double x1, double y1, double z1, double x2, double y2, double z2, [MarshalAs(UnmanagedType.BStr)] string text);
         [DispId(0x24), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         short CreateGroup([MarshalAs(UnmanagedType.BStr)] string groupType);
         [DispId(0x25), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         short CreateGroupFromItems([MarshalAs(UnmanagedType.BStr)] string list, short bDelete, [MarshalAs(UnmanagedType.BStr)] string groupType);
-        [DispId(0x26), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0x26), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         short CreateIndexDataset([MarshalAs(UnmanagedType.BStr)] string xdsname, [MarshalAs(UnmanagedType.BStr)] string namer, [MarshalAs(UnmanagedType.BStr)] string ext, double widthTile);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x27)]
         short CreateIndexOverlay(short pos, [MarshalAs(UnmanagedType.BStr)] string tilename, [MarshalAs(UnmanagedType.BStr)] string namer, short flags);
@@ -88,13 +88,13 @@ namespace SisLib
         short CreatePoint(double x, double y, double z, [MarshalAs(UnmanagedType.BStr)] string shape, double a, double s);
         [DispId(50), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         short CreatePropertyFilter([MarshalAs(UnmanagedType.BStr)] string filter, [MarshalAs(UnmanagedType.BStr)] string formula);
-        [DispId(0x33), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x33), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         short CreateQZoneLocus([MarshalAs(UnmanagedType.BStr)] string locus);
         [DispId(0x34), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         short CreateRectLocus([MarshalAs(UnmanagedType.BStr)] string locus, double x1, double y1, double x2, double y2);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x35)]
         short CreateRectangle(double x1, double y1, double x2, double y2);
-        [DispId(0x36), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x36), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         short CreateSprite(double x, double y, double z, [MarshalAs(UnmanagedType.BStr)] string shape, double a, double s);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x37)]
         short CreateText(double x, double y, double z, [MarshalAs(UnmanagedType.BStr)] string text);
@@ -129,9 +129,9 @@ namespace SisLib
         short ExportWmf([MarshalAs(UnmanagedType.BStr)] string filename);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x46)]
         int FindExternalDataset([MarshalAs(UnmanagedType.BStr)] string dataset);
-        [TypeLibFunc(0x40), DispId(0x47), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x47), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int GetAreaLoopSize(int nl);
-        [DispId(0x48), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x48), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetAreaPt(int nl, int np);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x49)]
@@ -161,20 +161,20 @@ namespace SisLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x52)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetLatLonHgtFromAxes(double x, double y, double z, [MarshalAs(UnmanagedType.BStr)] string datum);
-        [TypeLibFunc(0x40), DispId(0x53), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x53), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         double GetLineAngle(double arclen);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x54)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x54)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetLinePos(double arclen);
-        [DispId(0x55), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0x55), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetLinePt(int nv);
-        [DispId(0x56), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0x56), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetLineTgt(double arclen);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x57)]
         int GetListSize([MarshalAs(UnmanagedType.BStr)] string list);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x58)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x58)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetNolName(short n);
         [DispId(0x59), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -212,7 +212,7 @@ namespace SisLib
         string NolCatalog([MarshalAs(UnmanagedType.BStr)] string aclass, short bCurOnly);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x67)]
         short NolInsert([MarshalAs(UnmanagedType.BStr)] string filename, short nPos, short bReadOnly);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x68), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x68), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         short NolRemove(short nPos);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x69)]
         short OpenClosestItem(double x, double y, double z, double r, [MarshalAs(UnmanagedType.BStr)] string stat, [MarshalAs(UnmanagedType.BStr)] string filter);
@@ -248,7 +248,7 @@ namespace SisLib
         short SaveDataset([MarshalAs(UnmanagedType.BStr)] string dataset);
         [DispId(0x79), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int Scan([MarshalAs(UnmanagedType.BStr)] string list, [MarshalAs(UnmanagedType.BStr)] string stat, [MarshalAs(UnmanagedType.BStr)] string filter, [MarshalAs(UnmanagedType.BStr)] string locus);
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x7a)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x7a)]
         int ScanAreas([MarshalAs(UnmanagedType.BStr)] string list, int test, [MarshalAs(UnmanagedType.BStr)] string filter, [MarshalAs(UnmanagedType.BStr)] string locus);
         [DispId(0x7b), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int ScanPointContainers([MarshalAs(UnmanagedType.BStr)] string list, double x, double y, double z, [MarshalAs(UnmanagedType.BStr)] string filter, [MarshalAs(UnmanagedType.BStr)] string locus);
@@ -266,25 +266,25 @@ namespace SisLib
         short SetAxesPrj([MarshalAs(UnmanagedType.BStr)] string projection);
         [DispId(130), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         short SetCombinedFilterClause([MarshalAs(UnmanagedType.BStr)] string filter, [MarshalAs(UnmanagedType.BStr)] string aclass, short flag, [MarshalAs(UnmanagedType.BStr)] string clause);
-        [TypeLibFunc(0x40), DispId(0x83), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x83), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         short SetCurrentLocus([MarshalAs(UnmanagedType.BStr)] string locus, short modeExt, short modeLine, short modeArea);
         [DispId(0x84), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         short SetDefaultPrj([MarshalAs(UnmanagedType.BStr)] string projection);
-        [DispId(0x85), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x85), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         short SetFilter([MarshalAs(UnmanagedType.BStr)] string filter);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x86)]
         short SetFlt(short objectType, int nObject, [MarshalAs(UnmanagedType.BStr)] string propertyName, double value);
         [DispId(0x87), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         short SetInt(short objectType, int nObject, [MarshalAs(UnmanagedType.BStr)] string propertyName, int value);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x88)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x88)]
         short SetLocusTest([MarshalAs(UnmanagedType.BStr)] string locus, short modeExt, short modeLine, short modeArea);
         [DispId(0x89), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         short SetOverlayFilter(short pos, [MarshalAs(UnmanagedType.BStr)] string filter);
-        [DispId(0x8a), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0x8a), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         short SetOverlaySubst(short pos, short bAppend, [MarshalAs(UnmanagedType.BStr)] string fromName, [MarshalAs(UnmanagedType.BStr)] string toName);
         [DispId(0x8b), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         short SetStr(short objectType, int nObject, [MarshalAs(UnmanagedType.BStr)] string propertyName, [MarshalAs(UnmanagedType.BStr)] string value);
-        [TypeLibFunc(0x40), DispId(0x8c), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x8c), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         short SetUnits([MarshalAs(UnmanagedType.BStr)] string units, short places);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x8d)]
         short SetViewExtent(double x1, double y1, double z1, double x2, double y2, double z2);
@@ -390,7 +390,7 @@ namespace SisLib
         short CombineLocus([MarshalAs(UnmanagedType.BStr)] string locusOutput, [MarshalAs(UnmanagedType.BStr)] string locus1, [MarshalAs(UnmanagedType.BStr)] string locus2, short mode);
         [DispId(0xbf), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         short DefineNolItemFromLocus([MarshalAs(UnmanagedType.BStr)] string item, [MarshalAs(UnmanagedType.BStr)] string locus);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0xc0)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xc0)]
         short ExportDxf([MarshalAs(UnmanagedType.BStr)] string filename);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xc1)]
         short NolCreate([MarshalAs(UnmanagedType.BStr)] string filename);
@@ -424,7 +424,7 @@ namespace SisLib
         short RubberSheetRaster();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xd0)]
         short SetRubberTransform(short method);
-        [DispId(0xd1), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xd1), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         short CreateQZoneFromItems([MarshalAs(UnmanagedType.BStr)] string list, double radius, double resolution);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xd2)]
         short Activate();
@@ -443,7 +443,7 @@ namespace SisLib
         [DispId(0xd9), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string EvaluateStr(short objectType, int nObject, [MarshalAs(UnmanagedType.BStr)] string formula);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xda), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xda), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         short GetCurrentLocus([MarshalAs(UnmanagedType.BStr)] string locus);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xdb)]
         int GetDatasetContainer(int nDataset, short nContainer);
@@ -453,14 +453,14 @@ namespace SisLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xdd)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetFeatureFilterBranches([MarshalAs(UnmanagedType.BStr)] string filter, int fcode);
-        [DispId(0xde), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0xde), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         short GetFilter([MarshalAs(UnmanagedType.BStr)] string filter);
-        [TypeLibFunc(0x40), DispId(0xdf), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xdf), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetLineAxis(int nSegment);
-        [DispId(0xe0), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xe0), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         double GetLineBulge(int nSegment);
-        [TypeLibFunc(0x40), DispId(0xe1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xe1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         short GetLineShape(int nSegment);
         [DispId(0xe2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         short GetOverlayFilter(short pos, [MarshalAs(UnmanagedType.BStr)] string filter);
@@ -578,28 +578,28 @@ namespace SisLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(280)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetBlobExtent([MarshalAs(UnmanagedType.BStr)] string blob, [MarshalAs(UnmanagedType.BStr)] string prj, short fmt);
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x119)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x119)]
         double GetLengthUpto(double arclenStart, double x, double y, double z);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x11a)]
         double MeasureGreatCircle(double x1, double y1, double z1, double x2, double y2, double z2, [MarshalAs(UnmanagedType.BStr)] string datum);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x11b)]
         short SetGridItemValue(double x, double y, double z, double v);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x11c)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x11c)]
         short SetLineBulge(int nSegment, double bulge);
-        [TypeLibFunc(0x40), DispId(0x11d), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x11d), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         short SetLinePt(int nv, double x, double y, double z);
         [DispId(0x11e), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         short TopoEdgeFill([MarshalAs(UnmanagedType.BStr)] string seed, short bForwards, [MarshalAs(UnmanagedType.BStr)] string filter);
         [DispId(0x11f), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         short Set3DView(short bSetView0, double xEye, double yEye, double zEye, double xLook, double yLook, double zLook);
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x120)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x120)]
         double GetAngleFromLength(double arclen);
-        [TypeLibFunc(0x40), DispId(0x121), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x121), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetPosFromLength(double arclen);
-        [DispId(290), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(290), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         double GetSelfIntersection();
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x123)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x123)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetTgtFromLength(double arclen);
         [DispId(0x124), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

@@ -15,7 +15,7 @@ namespace SisLib
         public virtual extern short AddToList([MarshalAs(UnmanagedType.BStr)] string list);
         [DispId(12), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern short AllowCommands(short flag, [MarshalAs(UnmanagedType.BStr)] string listcom);
-        [DispId(13), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(13), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern short ArcTo(double degree, double x, double y);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(14)]
         public virtual extern short CanDoCommand([MarshalAs(UnmanagedType.BStr)] string comname);
@@ -37,7 +37,7 @@ namespace SisLib
         public virtual extern short CopyListItems([MarshalAs(UnmanagedType.BStr)] string list);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x17)]
         public virtual extern short CreateAreaFromLines([MarshalAs(UnmanagedType.BStr)] string list, short bDelete, short createOption);
-        [DispId(0x18), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0x18), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern short CreateAreaLocus([MarshalAs(UnmanagedType.BStr)] string locus);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x19)]
         public virtual extern short CreateBds([MarshalAs(UnmanagedType.BStr)] string filename);
@@ -59,13 +59,13 @@ namespace SisLib
         public virtual extern short CreateDbPointOverlay(short pos, [MarshalAs(UnmanagedType.BStr)] string prj, [MarshalAs(UnmanagedType.BStr)] string rs, [MarshalAs(UnmanagedType.BStr)] string aclass, short nfX, short nfY, short nfId, short nfSr, short nfZ, short nfUnused, double span);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x22)]
         public virtual extern short CreateDoubleBoolean([MarshalAs(UnmanagedType.BStr)] string list1, short boolop1, [MarshalAs(UnmanagedType.BStr)] string list2, short boolop2, short boolop3);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x23), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x23), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern short CreateGazEntry(double x1, double y1, double z1, double x2, double y2, double z2, [MarshalAs(UnmanagedType.BStr)] string text);
         [DispId(0x24), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern short CreateGroup([MarshalAs(UnmanagedType.BStr)] string groupType);
         [DispId(0x25), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern short CreateGroupFromItems([MarshalAs(UnmanagedType.BStr)] string list, short bDelete, [MarshalAs(UnmanagedType.BStr)] string groupType);
-        [DispId(0x26), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0x26), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern short CreateIndexDataset([MarshalAs(UnmanagedType.BStr)] string xdsname, [MarshalAs(UnmanagedType.BStr)] string namer, [MarshalAs(UnmanagedType.BStr)] string ext, double widthTile);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x27)]
         public virtual extern short CreateIndexOverlay(short pos, [MarshalAs(UnmanagedType.BStr)] string tilename, [MarshalAs(UnmanagedType.BStr)] string namer, short flags);
@@ -91,13 +91,13 @@ namespace SisLib
         public virtual extern short CreatePoint(double x, double y, double z, [MarshalAs(UnmanagedType.BStr)] string shape, double a, double s);
         [DispId(50), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern short CreatePropertyFilter([MarshalAs(UnmanagedType.BStr)] string filter, [MarshalAs(UnmanagedType.BStr)] string formula);
-        [DispId(0x33), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x33), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern short CreateQZoneLocus([MarshalAs(UnmanagedType.BStr)] string locus);
         [DispId(0x34), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern short CreateRectLocus([MarshalAs(UnmanagedType.BStr)] string locus, double x1, double y1, double x2, double y2);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x35)]
         public virtual extern short CreateRectangle(double x1, double y1, double x2, double y2);
-        [DispId(0x36), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x36), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern short CreateSprite(double x, double y, double z, [MarshalAs(UnmanagedType.BStr)] string shape, double a, double s);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x37)]
         public virtual extern short CreateText(double x, double y, double z, [MarshalAs(UnmanagedType.BStr)] string text);
@@ -132,9 +132,9 @@ namespace SisLib
         public virtual extern short ExportWmf([MarshalAs(UnmanagedType.BStr)] string filename);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x46)]
         public virtual extern int FindExternalDataset([MarshalAs(UnmanagedType.BStr)] string dataset);
-        [TypeLibFunc(0x40), DispId(0x47), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x47), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int GetAreaLoopSize(int nl);
-        [DispId(0x48), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x48), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetAreaPt(int nl, int np);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x49)]
@@ -164,20 +164,20 @@ namespace SisLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x52)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetLatLonHgtFromAxes(double x, double y, double z, [MarshalAs(UnmanagedType.BStr)] string datum);
-        [TypeLibFunc(0x40), DispId(0x53), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x53), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern double GetLineAngle(double arclen);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x54)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x54)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetLinePos(double arclen);
-        [DispId(0x55), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0x55), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetLinePt(int nv);
-        [DispId(0x56), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0x56), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetLineTgt(double arclen);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x57)]
         public virtual extern int GetListSize([MarshalAs(UnmanagedType.BStr)] string list);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x58)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x58)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetNolName(short n);
         [DispId(0x59), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -215,7 +215,7 @@ namespace SisLib
         public virtual extern string NolCatalog([MarshalAs(UnmanagedType.BStr)] string aclass, short bCurOnly);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x67)]
         public virtual extern short NolInsert([MarshalAs(UnmanagedType.BStr)] string filename, short nPos, short bReadOnly);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x68), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x68), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern short NolRemove(short nPos);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x69)]
         public virtual extern short OpenClosestItem(double x, double y, double z, double r, [MarshalAs(UnmanagedType.BStr)] string stat, [MarshalAs(UnmanagedType.BStr)] string filter);
@@ -251,7 +251,7 @@ namespace SisLib
         public virtual extern short SaveDataset([MarshalAs(UnmanagedType.BStr)] string dataset);
         [DispId(0x79), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int Scan([MarshalAs(UnmanagedType.BStr)] string list, [MarshalAs(UnmanagedType.BStr)] string stat, [MarshalAs(UnmanagedType.BStr)] string filter, [MarshalAs(UnmanagedType.BStr)] string locus);
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x7a)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x7a)]
         public virtual extern int ScanAreas([MarshalAs(UnmanagedType.BStr)] string list, int test, [MarshalAs(UnmanagedType.BStr)] string filter, [MarshalAs(UnmanagedType.BStr)] string locus);
         [DispId(0x7b), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int ScanPointContainers([MarshalAs(UnmanagedType.BStr)] string list, double x, double y, double z, [MarshalAs(UnmanagedType.BStr)] string filter, [MarshalAs(UnmanagedType.BStr)] string locus);
@@ -269,25 +269,25 @@ namespace SisLib
         public virtual extern short SetAxesPrj([MarshalAs(UnmanagedType.BStr)] string projection);
         [DispId(130), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern short SetCombinedFilterClause([MarshalAs(UnmanagedType.BStr)] string filter, [MarshalAs(UnmanagedType.BStr)] string aclass, short flag, [MarshalAs(UnmanagedType.BStr)] string clause);
-        [TypeLibFunc(0x40), DispId(0x83), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x83), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern short SetCurrentLocus([MarshalAs(UnmanagedType.BStr)] string locus, short modeExt, short modeLine, short modeArea);
         [DispId(0x84), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern short SetDefaultPrj([MarshalAs(UnmanagedType.BStr)] string projection);
-        [DispId(0x85), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x85), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern short SetFilter([MarshalAs(UnmanagedType.BStr)] string filter);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x86)]
         public virtual extern short SetFlt(short objectType, int nObject, [MarshalAs(UnmanagedType.BStr)] string propertyName, double value);
         [DispId(0x87), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern short SetInt(short objectType, int nObject, [MarshalAs(UnmanagedType.BStr)] string propertyName, int value);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x88)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x88)]
         public virtual extern short SetLocusTest([MarshalAs(UnmanagedType.BStr)] string locus, short modeExt, short modeLine, short modeArea);
         [DispId(0x89), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern short SetOverlayFilter(short pos, [MarshalAs(UnmanagedType.BStr)] string filter);
-        [DispId(0x8a), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0x8a), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern short SetOverlaySubst(short pos, short bAppend, [MarshalAs(UnmanagedType.BStr)] string fromName, [MarshalAs(UnmanagedType.BStr)] string toName);
         [DispId(0x8b), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern short SetStr(short objectType, int nObject, [MarshalAs(UnmanagedType.BStr)] string propertyName, [MarshalAs(UnmanagedType.BStr)] string value);
-        [TypeLibFunc(0x40), DispId(0x8c), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x8c), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern short SetUnits([MarshalAs(UnmanagedType.BStr)] string units, short places);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x8d)]
         public virtual extern short SetViewExtent(double x1, double y1, double z1, double x2, double y2, double z2);
@@ -393,7 +393,7 @@ namespace SisLib
         public virtual extern short CombineLocus([MarshalAs(UnmanagedType.BStr)] string locusOutput, [MarshalAs(UnmanagedType.BStr)] string locus1, [MarshalAs(UnmanagedType.BStr)] string locus2, short mode);
         [DispId(0xbf), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern short DefineNolItemFromLocus([MarshalAs(UnmanagedType.BStr)] string item, [MarshalAs(UnmanagedType.BStr)] string locus);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0xc0)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xc0)]
         public virtual extern short ExportDxf([MarshalAs(UnmanagedType.BStr)] string filename);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xc1)]
         public virtual extern short NolCreate([MarshalAs(UnmanagedType.BStr)] string filename);
@@ -427,7 +427,7 @@ namespace SisLib
         public virtual extern short RubberSheetRaster();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xd0)]
         public virtual extern short SetRubberTransform(short method);
-        [DispId(0xd1), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xd1), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern short CreateQZoneFromItems([MarshalAs(UnmanagedType.BStr)] string list, double radius, double resolution);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xd2)]
         public virtual extern short Activate();
@@ -446,7 +446,7 @@ namespace SisLib
         [DispId(0xd9), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string EvaluateStr(short objectType, int nObject, [MarshalAs(UnmanagedType.BStr)] string formula);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xda), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xda), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern short GetCurrentLocus([MarshalAs(UnmanagedType.BStr)] string locus);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xdb)]
         public virtual extern int GetDatasetContainer(int nDataset, short nContainer);
@@ -456,14 +456,14 @@ namespace SisLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xdd)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetFeatureFilterBranches([MarshalAs(UnmanagedType.BStr)] string filter, int fcode);
-        [DispId(0xde), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0xde), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern short GetFilter([MarshalAs(UnmanagedType.BStr)] string filter);
-        [TypeLibFunc(0x40), DispId(0xdf), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xdf), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetLineAxis(int nSegment);
-        [DispId(0xe0), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0xe0), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern double GetLineBulge(int nSegment);
-        [TypeLibFunc(0x40), DispId(0xe1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xe1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern short GetLineShape(int nSegment);
         [DispId(0xe2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern short GetOverlayFilter(short pos, [MarshalAs(UnmanagedType.BStr)] string filter);
@@ -581,28 +581,28 @@ namespace SisLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(280)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetBlobExtent([MarshalAs(UnmanagedType.BStr)] string blob, [MarshalAs(UnmanagedType.BStr)] string prj, short fmt);
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x119)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x119)]
         public virtual extern double GetLengthUpto(double arclenStart, double x, double y, double z);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x11a)]
         public virtual extern double MeasureGreatCircle(double x1, double y1, double z1, double x2, double y2, double z2, [MarshalAs(UnmanagedType.BStr)] string datum);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x11b)]
         public virtual extern short SetGridItemValue(double x, double y, double z, double v);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x11c)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x11c)]
         public virtual extern short SetLineBulge(int nSegment, double bulge);
-        [TypeLibFunc(0x40), DispId(0x11d), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x11d), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern short SetLinePt(int nv, double x, double y, double z);
         [DispId(0x11e), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern short TopoEdgeFill([MarshalAs(UnmanagedType.BStr)] string seed, short bForwards, [MarshalAs(UnmanagedType.BStr)] string filter);
         [DispId(0x11f), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern short Set3DView(short bSetView0, double xEye, double yEye, double zEye, double xLook, double yLook, double zLook);
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x120)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x120)]
         public virtual extern double GetAngleFromLength(double arclen);
-        [TypeLibFunc(0x40), DispId(0x121), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x121), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetPosFromLength(double arclen);
-        [DispId(290), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(290), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern double GetSelfIntersection();
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x123)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x123)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetTgtFromLength(double arclen);
         [DispId(0x124), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
