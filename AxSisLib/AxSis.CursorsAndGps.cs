@@ -9,7 +9,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadObject", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object retVal = this.@ocx.ReadObject(url);
+            object retVal = this.ocx.ReadObject(url);
             return retVal;
         }
         
@@ -18,7 +18,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UpdateObject", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.UpdateObject(url, contenttype, content);
+            short retVal = this.ocx.UpdateObject(url, contenttype, content);
             return retVal;
         }
         
@@ -27,7 +27,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Publish", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.Publish(clsPublish, filename, parameters);
+            short retVal = this.ocx.Publish(clsPublish, filename, parameters);
             return retVal;
         }
         
@@ -36,7 +36,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AboutBox", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.@ocx.AboutBox();
+            this.ocx.AboutBox();
         }
         
         /// <summary>Call _DSis.CreateLayerFilter</summary>
@@ -44,7 +44,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateLayerFilter", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.CreateLayerFilter(filter, layers);
+            short retVal = this.ocx.CreateLayerFilter(filter, layers);
             return retVal;
         }
         
@@ -53,7 +53,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnableOverlayTheme", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.EnableOverlayTheme(pos, nTheme, bEnable);
+            short retVal = this.ocx.EnableOverlayTheme(pos, nTheme, bEnable);
             return retVal;
         }
         
@@ -62,7 +62,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsOverlayThemeEnabled", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.IsOverlayThemeEnabled(pos, nTheme);
+            short retVal = this.ocx.IsOverlayThemeEnabled(pos, nTheme);
             return retVal;
         }
         
@@ -71,7 +71,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetNumSelEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.@ocx.GetNumSelEx();
+            int retVal = this.ocx.GetNumSelEx();
             return retVal;
         }
         
@@ -80,7 +80,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetClassTreeFilterValues", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.@ocx.GetClassTreeFilterValues(filter);
+            string retVal = this.ocx.GetClassTreeFilterValues(filter);
             return retVal;
         }
         
@@ -89,7 +89,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetClosestPt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.@ocx.GetClosestPt(x, y, r);
+            string retVal = this.ocx.GetClosestPt(x, y, r);
             return retVal;
         }
         
@@ -98,7 +98,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetClosestVertex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.@ocx.GetClosestVertex(x, y, r);
+            string retVal = this.ocx.GetClosestVertex(x, y, r);
             return retVal;
         }
         
@@ -107,7 +107,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCursorFieldDescription", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.@ocx.GetCursorFieldDescription(cursor, nField);
+            string retVal = this.ocx.GetCursorFieldDescription(cursor, nField);
             return retVal;
         }
         
@@ -116,7 +116,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCursorFieldFlt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.@ocx.GetCursorFieldFlt(cursor, nField)));
+            double retVal = this.ocx.GetCursorFieldFlt(cursor, nField);
             return retVal;
         }
         
@@ -125,7 +125,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCursorFieldFormula", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.@ocx.GetCursorFieldFormula(cursor, nField);
+            string retVal = this.ocx.GetCursorFieldFormula(cursor, nField);
             return retVal;
         }
         
@@ -134,7 +134,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCursorFieldInt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.@ocx.GetCursorFieldInt(cursor, nField);
+            int retVal = this.ocx.GetCursorFieldInt(cursor, nField);
             return retVal;
         }
         
@@ -143,7 +143,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCursorFieldStatistics", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.@ocx.GetCursorFieldStatistics(cursor, nField);
+            string retVal = this.ocx.GetCursorFieldStatistics(cursor, nField);
             return retVal;
         }
         
@@ -152,7 +152,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCursorFieldStr", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.@ocx.GetCursorFieldStr(cursor, nField);
+            string retVal = this.ocx.GetCursorFieldStr(cursor, nField);
             return retVal;
         }
         
@@ -161,7 +161,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCursorFieldValues", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.@ocx.GetCursorFieldValues(cursor, separator, nullValue);
+            string retVal = this.ocx.GetCursorFieldValues(cursor, separator, nullValue);
             return retVal;
         }
         
@@ -170,7 +170,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCursorValues", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.@ocx.GetCursorValues(cursor, nField, nDelta, separator, nullValue);
+            string retVal = this.ocx.GetCursorValues(cursor, nField, nDelta, separator, nullValue);
             return retVal;
         }
         
@@ -179,7 +179,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFeatureFilterCodes", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.@ocx.GetFeatureFilterCodes(filter);
+            string retVal = this.ocx.GetFeatureFilterCodes(filter);
             return retVal;
         }
         
@@ -188,7 +188,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFeatureFilterTable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.@ocx.GetFeatureFilterTable(filter);
+            string retVal = this.ocx.GetFeatureFilterTable(filter);
             return retVal;
         }
         
@@ -197,7 +197,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFilterClass", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.@ocx.GetFilterClass(filter);
+            string retVal = this.ocx.GetFilterClass(filter);
             return retVal;
         }
         
@@ -206,7 +206,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGeomIntersections", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.@ocx.GetGeomIntersections(nGeom, list);
+            string retVal = this.ocx.GetGeomIntersections(nGeom, list);
             return retVal;
         }
         
@@ -215,7 +215,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGpsPosition", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.@ocx.GetGpsPosition();
+            string retVal = this.ocx.GetGpsPosition();
             return retVal;
         }
         
@@ -224,7 +224,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLayerFilterValues", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.@ocx.GetLayerFilterValues(filter);
+            string retVal = this.ocx.GetLayerFilterValues(filter);
             return retVal;
         }
         
@@ -233,7 +233,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLinkFilterIds", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.@ocx.GetLinkFilterIds(filter);
+            string retVal = this.ocx.GetLinkFilterIds(filter);
             return retVal;
         }
         
@@ -242,7 +242,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetListDetails", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.@ocx.GetListDetails(list);
+            string retVal = this.ocx.GetListDetails(list);
             return retVal;
         }
         
@@ -251,7 +251,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetNumCursorFields", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.@ocx.GetNumCursorFields(cursor);
+            int retVal = this.ocx.GetNumCursorFields(cursor);
             return retVal;
         }
         
@@ -260,7 +260,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPropertyFilterFormula", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.@ocx.GetPropertyFilterFormula(filter);
+            string retVal = this.ocx.GetPropertyFilterFormula(filter);
             return retVal;
         }
         
@@ -269,7 +269,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetValueListFilterProperty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.@ocx.GetValueListFilterProperty(filter);
+            string retVal = this.ocx.GetValueListFilterProperty(filter);
             return retVal;
         }
         
@@ -278,7 +278,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetValueListFilterValues", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.@ocx.GetValueListFilterValues(filter);
+            string retVal = this.ocx.GetValueListFilterValues(filter);
             return retVal;
         }
         
@@ -287,7 +287,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MoveCursor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.@ocx.MoveCursor(cursor, nDelta);
+            int retVal = this.ocx.MoveCursor(cursor, nDelta);
             return retVal;
         }
         
@@ -296,7 +296,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Snap", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.Snap(x, y, z);
+            short retVal = this.ocx.Snap(x, y, z);
             return retVal;
         }
         
@@ -305,7 +305,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CloseCursor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.CloseCursor(cursor);
+            short retVal = this.ocx.CloseCursor(cursor);
             return retVal;
         }
         
@@ -314,7 +314,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ConnectGps", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.ConnectGps(port, baudrate, databits, parity, stopbits, flags);
+            short retVal = this.ocx.ConnectGps(port, baudrate, databits, parity, stopbits, flags);
             return retVal;
         }
         
@@ -323,7 +323,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateAspectGrid", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.CreateAspectGrid(list, resolution);
+            short retVal = this.ocx.CreateAspectGrid(list, resolution);
             return retVal;
         }
         
@@ -332,7 +332,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateGradientGrid", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.CreateGradientGrid(list, resolution);
+            short retVal = this.ocx.CreateGradientGrid(list, resolution);
             return retVal;
         }
         
@@ -341,7 +341,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateIndividualThemeFromFeatureTable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.CreateIndividualThemeFromFeatureTable(ftable, codes);
+            short retVal = this.ocx.CreateIndividualThemeFromFeatureTable(ftable, codes);
             return retVal;
         }
         
@@ -350,7 +350,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateSlopeGrid", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.CreateSlopeGrid(list, resolution);
+            short retVal = this.ocx.CreateSlopeGrid(list, resolution);
             return retVal;
         }
         
@@ -359,7 +359,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateViewshed", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.CreateViewshed(list, x, y, z, r, bQZone);
+            short retVal = this.ocx.CreateViewshed(list, x, y, z, r, bQZone);
             return retVal;
         }
         
@@ -368,7 +368,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DecomposeGeometry", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.DecomposeGeometry(list);
+            short retVal = this.ocx.DecomposeGeometry(list);
             return retVal;
         }
         
@@ -377,7 +377,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DigitiserSnap", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.DigitiserSnap(x, y, z, nButton);
+            short retVal = this.ocx.DigitiserSnap(x, y, z, nButton);
             return retVal;
         }
         
@@ -386,7 +386,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DisconnectGps", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.DisconnectGps();
+            short retVal = this.ocx.DisconnectGps();
             return retVal;
         }
         
@@ -395,7 +395,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DissolveItems", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.DissolveItems(list, formula);
+            short retVal = this.ocx.DissolveItems(list, formula);
             return retVal;
         }
         
@@ -404,7 +404,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportDataSourceOverlay", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.ImportDataSourceOverlay(pos, clsDataSource, parameters);
+            short retVal = this.ocx.ImportDataSourceOverlay(pos, clsDataSource, parameters);
             return retVal;
         }
         
@@ -413,7 +413,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MoveCursorToBegin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.MoveCursorToBegin(cursor);
+            short retVal = this.ocx.MoveCursorToBegin(cursor);
             return retVal;
         }
         
@@ -422,7 +422,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MoveCursorToEnd", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.MoveCursorToEnd(cursor);
+            short retVal = this.ocx.MoveCursorToEnd(cursor);
             return retVal;
         }
         
@@ -431,7 +431,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenCursorItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.OpenCursorItem(cursor);
+            short retVal = this.ocx.OpenCursorItem(cursor);
             return retVal;
         }
         
@@ -440,7 +440,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenListCursor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.OpenListCursor(cursor, list, fields);
+            short retVal = this.ocx.OpenListCursor(cursor, list, fields);
             return retVal;
         }
         
@@ -449,7 +449,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenOverlayCursor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.OpenOverlayCursor(cursor, pos, fields, bForwardOnly);
+            short retVal = this.ocx.OpenOverlayCursor(cursor, pos, fields, bForwardOnly);
             return retVal;
         }
         
@@ -458,7 +458,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PauseGpsReplay", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.PauseGpsReplay();
+            short retVal = this.ocx.PauseGpsReplay();
             return retVal;
         }
         
@@ -467,7 +467,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReplayGpsLog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.ReplayGpsLog(filename, replayrate, flags);
+            short retVal = this.ocx.ReplayGpsLog(filename, replayrate, flags);
             return retVal;
         }
         
@@ -476,7 +476,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SliceGeometry", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.SliceGeometry(list);
+            short retVal = this.ocx.SliceGeometry(list);
             return retVal;
         }
         
@@ -485,7 +485,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SplitCombinedFilter", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.@ocx.SplitCombinedFilter(filter, filter1, filter2);
+            int retVal = this.ocx.SplitCombinedFilter(filter, filter1, filter2);
             return retVal;
         }
         
@@ -494,7 +494,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StartGpsLog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.StartGpsLog(filename);
+            short retVal = this.ocx.StartGpsLog(filename);
             return retVal;
         }
         
@@ -503,7 +503,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StopGpsLog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.StopGpsLog();
+            short retVal = this.ocx.StopGpsLog();
             return retVal;
         }
         
@@ -512,7 +512,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StopGpsReplay", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.StopGpsReplay();
+            short retVal = this.ocx.StopGpsReplay();
             return retVal;
         }
         
@@ -521,7 +521,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TopoPolygonsFromLinks", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.TopoPolygonsFromLinks(list);
+            short retVal = this.ocx.TopoPolygonsFromLinks(list);
             return retVal;
         }
         
@@ -530,7 +530,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TopoSetPolygonSeedPt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.TopoSetPolygonSeedPt(x, y, z);
+            short retVal = this.ocx.TopoSetPolygonSeedPt(x, y, z);
             return retVal;
         }
         
@@ -539,7 +539,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UpdateCursorItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.UpdateCursorItem(cursor);
+            short retVal = this.ocx.UpdateCursorItem(cursor);
             return retVal;
         }
         
@@ -548,7 +548,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BeginDatasetTransaction", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.BeginDatasetTransaction(nDataset);
+            short retVal = this.ocx.BeginDatasetTransaction(nDataset);
             return retVal;
         }
         
@@ -557,7 +557,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CommitDatasetTransaction", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.CommitDatasetTransaction(nDataset);
+            short retVal = this.ocx.CommitDatasetTransaction(nDataset);
             return retVal;
         }
         
@@ -566,7 +566,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RollbackDatasetTransaction", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.RollbackDatasetTransaction(nDataset);
+            short retVal = this.ocx.RollbackDatasetTransaction(nDataset);
             return retVal;
         }
         
@@ -575,7 +575,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TopoSetChainSeedPt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.TopoSetChainSeedPt(x, y, z);
+            short retVal = this.ocx.TopoSetChainSeedPt(x, y, z);
             return retVal;
         }
         
@@ -584,7 +584,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateGeodeticBuffer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.CreateGeodeticBuffer(list, datum, distance, nPoints);
+            short retVal = this.ocx.CreateGeodeticBuffer(list, datum, distance, nPoints);
             return retVal;
         }
         
@@ -593,7 +593,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateGreatCircleLine", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.CreateGreatCircleLine(x1, y1, z1, x2, y2, z2, distance, datum);
+            short retVal = this.ocx.CreateGreatCircleLine(x1, y1, z1, x2, y2, z2, distance, datum);
             return retVal;
         }
         
@@ -602,7 +602,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateFilteredOverlay", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.CreateFilteredOverlay(oldPos, newPos, filter, locus);
+            short retVal = this.ocx.CreateFilteredOverlay(oldPos, newPos, filter, locus);
             return retVal;
         }
         
@@ -611,7 +611,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPrjScaleAtCentre", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.@ocx.GetPrjScaleAtCentre(prj)));
+            double retVal = this.ocx.GetPrjScaleAtCentre(prj);
             return retVal;
         }
         
@@ -620,7 +620,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExplodeShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.ExplodeShape(list);
+            short retVal = this.ocx.ExplodeShape(list);
             return retVal;
         }
         
@@ -629,7 +629,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDrawExtent", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.@ocx.GetDrawExtent();
+            string retVal = this.ocx.GetDrawExtent();
             return retVal;
         }
         
@@ -638,7 +638,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShapeExtent", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.@ocx.GetShapeExtent(shape);
+            string retVal = this.ocx.GetShapeExtent(shape);
             return retVal;
         }
         
@@ -647,7 +647,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetProperty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object retVal = this.@ocx.GetProperty(objectType, nObject, propertyName);
+            object retVal = this.ocx.GetProperty(objectType, nObject, propertyName);
             return retVal;
         }
         
@@ -656,7 +656,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetProperty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.SetProperty(objectType, nObject, propertyName, value);
+            short retVal = this.ocx.SetProperty(objectType, nObject, propertyName, value);
             return retVal;
         }
         
@@ -665,7 +665,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetListProperty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.SetListProperty(list, propertyName, value);
+            short retVal = this.ocx.SetListProperty(list, propertyName, value);
             return retVal;
         }
         
@@ -674,7 +674,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Evaluate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object retVal = this.@ocx.Evaluate(objectType, nObject, formula);
+            object retVal = this.ocx.Evaluate(objectType, nObject, formula);
             return retVal;
         }
         
@@ -683,7 +683,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCoordUnits", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.GetCoordUnits(nDim);
+            short retVal = this.ocx.GetCoordUnits(nDim);
             return retVal;
         }
         
@@ -692,7 +692,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsGeomClockwise", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.IsGeomClockwise(nGeom);
+            short retVal = this.ocx.IsGeomClockwise(nGeom);
             return retVal;
         }
         
@@ -701,7 +701,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsGeomClosed", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.IsGeomClosed(nGeom);
+            short retVal = this.ocx.IsGeomClosed(nGeom);
             return retVal;
         }
         
@@ -710,7 +710,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowNolObjectDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.ShowNolObjectDialog(nPos, aclass, name, bReadOnly);
+            short retVal = this.ocx.ShowNolObjectDialog(nPos, aclass, name, bReadOnly);
             return retVal;
         }
         
@@ -719,7 +719,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CopyNolObject", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.CopyNolObject(fromPos, toPos, aclass, name);
+            short retVal = this.ocx.CopyNolObject(fromPos, toPos, aclass, name);
             return retVal;
         }
         
@@ -728,7 +728,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateComposition", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.CreateComposition(name);
+            short retVal = this.ocx.CreateComposition(name);
             return retVal;
         }
         
@@ -737,7 +737,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateTinEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.CreateTinEx(list, formula, aclass, nFaces);
+            short retVal = this.ocx.CreateTinEx(list, formula, aclass, nFaces);
             return retVal;
         }
         
@@ -746,7 +746,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateTinFromGrid", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.CreateTinFromGrid(tol);
+            short retVal = this.ocx.CreateTinFromGrid(tol);
             return retVal;
         }
         
@@ -755,7 +755,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DecomposeGrid", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.DecomposeGrid(list);
+            short retVal = this.ocx.DecomposeGrid(list);
             return retVal;
         }
         
@@ -764,7 +764,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteGeomPt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.@ocx.DeleteGeomPt(nGeom, nPt);
+            short retVal = this.ocx.DeleteGeomPt(nGeom, nPt);
             return retVal;
         }
     }

@@ -101,7 +101,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGeomAngleFromLength", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.ocx.GetGeomAngleFromLength(nGeom, arclen)));
+            double retVal = this.ocx.GetGeomAngleFromLength(nGeom, arclen);
             return retVal;
         }
         
@@ -117,7 +117,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGeomLength", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.ocx.GetGeomLength(nGeom)));
+            double retVal = this.ocx.GetGeomLength(nGeom);
             return retVal;
         }
         
@@ -141,7 +141,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGeomSelfIntersection", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.ocx.GetGeomSelfIntersection(nGeom, arclenStart)));
+            double retVal = this.ocx.GetGeomSelfIntersection(nGeom, arclenStart);
             return retVal;
         }
         
@@ -157,7 +157,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGeomLengthUpto", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.ocx.GetGeomLengthUpto(nGeom, arclenStart, x, y, z)));
+            double retVal = this.ocx.GetGeomLengthUpto(nGeom, arclenStart, x, y, z);
             return retVal;
         }
         
@@ -205,7 +205,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MeasureAzimuth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.ocx.MeasureAzimuth(x1, y1, d, x2, y2, z2, datum)));
+            double retVal = this.ocx.MeasureAzimuth(x1, y1, d, x2, y2, z2, datum);
             return retVal;
         }
         
@@ -349,7 +349,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAxesAngle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.ocx.GetAxesAngle()));
+            double retVal = this.ocx.GetAxesAngle();
             return retVal;
         }
         
@@ -357,7 +357,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGeomSegBulge", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.ocx.GetGeomSegBulge(nGeom, nSeg)));
+            double retVal = this.ocx.GetGeomSegBulge(nGeom, nSeg);
             return retVal;
         }
         
@@ -557,7 +557,7 @@ namespace AxSisLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetListItemFlt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.ocx.GetListItemFlt(list, n, propertyName)));
+            double retVal = this.ocx.GetListItemFlt(list, n, propertyName);
             return retVal;
         }
         

@@ -127,7 +127,7 @@ namespace AxSisLib {
             	if ((this.ocx == null)) {
 							throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFlt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 						}
-				 return ((double)(this.ocx.GetFlt(objectType, nObject, propertyName)));
+				 return this.ocx.GetFlt(objectType, nObject, propertyName);
 				
         }
         
@@ -135,7 +135,7 @@ namespace AxSisLib {
             	if ((this.ocx == null)) {
 							throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGridItemValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 						}
-				 return ((double)(this.ocx.GetGridItemValue(x, y, z)));
+				 return this.ocx.GetGridItemValue(x, y, z);
 				
         }
         
@@ -167,7 +167,7 @@ namespace AxSisLib {
             	if ((this.ocx == null)) {
 							throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLineAngle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 						}
-				 return ((double)(this.ocx.GetLineAngle(arclen)));
+				 return this.ocx.GetLineAngle(arclen);
 				
         }
         
@@ -287,7 +287,7 @@ namespace AxSisLib {
             	if ((this.ocx == null)) {
 							throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MeasureRoute", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 						}
-				 return ((double)(this.ocx.MeasureRoute(x1, y1, z1, x2, y2, z2, propertyName, filter, locusNoGo, bCreateLine)));
+				 return this.ocx.MeasureRoute(x1, y1, z1, x2, y2, z2, propertyName, filter, locusNoGo, bCreateLine);
 				
         }
         
@@ -295,7 +295,7 @@ namespace AxSisLib {
             	if ((this.ocx == null)) {
 							throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MetreFromStr", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 						}
-				 return ((double)(this.ocx.MetreFromStr(s)));
+				 return this.ocx.MetreFromStr(s);
 				
         }
         

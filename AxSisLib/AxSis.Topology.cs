@@ -6,7 +6,7 @@ namespace AxSisLib {
     
     public partial class AxSis : AxHost {
         
-        public virtual short CreateAssembly(string list, System.Double x, System.Double y, System.Double z, string shape, System.Double a, System.Double s) {
+        public virtual short CreateAssembly(string list, double x, double y, double z, string shape, double a, double s) {
             if (this.ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("CreateAssembly", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -14,7 +14,7 @@ namespace AxSisLib {
             return retVal;
         }
         
-        public virtual short CreateBlock(string list, string blk, System.Double x, System.Double y, System.Double z) {
+        public virtual short CreateBlock(string list, string blk, double x, double y, double z) {
             if (this.ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("CreateBlock", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -190,7 +190,7 @@ namespace AxSisLib {
             return retVal;
         }
         
-        public virtual short TopoCreateNode(System.Double x, System.Double y, System.Double z) {
+        public virtual short TopoCreateNode(double x, double y, double z) {
             if (this.ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("TopoCreateNode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -246,7 +246,7 @@ namespace AxSisLib {
             return retVal;
         }
         
-        public virtual short TopoMoveNode(System.Double x, System.Double y, System.Double z) {
+        public virtual short TopoMoveNode(double x, double y, double z) {
             if (this.ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("TopoMoveNode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -270,7 +270,7 @@ namespace AxSisLib {
             return retVal;
         }
         
-        public virtual short CreateDbOverlay(short pos, short dialect, short bTransact, string connect, string tableItem, string prj, short fmt, System.Double span) {
+        public virtual short CreateDbOverlay(short pos, short dialect, short bTransact, string connect, string tableItem, string prj, short fmt, double span) {
             if (this.ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("CreateDbOverlay", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -310,7 +310,7 @@ namespace AxSisLib {
             return retVal;
         }
         
-        public virtual short CreateCircleLocus(string locus, System.Double x, System.Double y, System.Double radius) {
+        public virtual short CreateCircleLocus(string locus, double x, double y, double radius) {
             if (this.ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("CreateCircleLocus", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -398,7 +398,7 @@ namespace AxSisLib {
             return retVal;
         }
         
-        public virtual short CreateNorthPoint(System.Double x, System.Double y, System.Double z, string shape, System.Double s) {
+        public virtual short CreateNorthPoint(double x, double y, double z, string shape, double s) {
             if (this.ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("CreateNorthPoint", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -406,7 +406,7 @@ namespace AxSisLib {
             return retVal;
         }
         
-        public virtual short SetPhotoWorldCentre(System.Double x, System.Double y, System.Double z) {
+        public virtual short SetPhotoWorldCentre(double x, double y, double z) {
             if (this.ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("SetPhotoWorldCentre", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -422,7 +422,7 @@ namespace AxSisLib {
             return retVal;
         }
         
-        public virtual short RedrawExtent(short redrawcode, System.Double x1, System.Double y1, System.Double z1, System.Double x2, System.Double y2, System.Double z2) {
+        public virtual short RedrawExtent(short redrawcode, double x1, double y1, double z1, double x2, double y2, double z2) {
             if (this.ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("RedrawExtent", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -430,7 +430,7 @@ namespace AxSisLib {
             return retVal;
         }
         
-        public virtual short SetAxesGrid(System.Double x, System.Double y, short bShowGrid, short bShowPoints, short bAllowSnaps) {
+        public virtual short SetAxesGrid(double x, double y, short bShowGrid, short bShowPoints, short bAllowSnaps) {
             if (this.ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("SetAxesGrid", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -454,7 +454,7 @@ namespace AxSisLib {
             return retVal;
         }
         
-        public virtual short CreateDisplacement(System.Double x1, System.Double y1, System.Double z1, System.Double x2, System.Double y2, System.Double z2) {
+        public virtual short CreateDisplacement(double x1, double y1, double z1, double x2, double y2, double z2) {
             if (this.ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("CreateDisplacement", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -486,7 +486,7 @@ namespace AxSisLib {
             return retVal;
         }
         
-        public virtual short CreateQZoneFromItems(string list, System.Double radius, System.Double resolution) {
+        public virtual short CreateQZoneFromItems(string list, double radius, double resolution) {
             if (this.ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("CreateQZoneFromItems", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -502,7 +502,7 @@ namespace AxSisLib {
             return retVal;
         }
         
-        public virtual short JoinLines(string list, System.Double tolerance) {
+        public virtual short JoinLines(string list, double tolerance) {
             if (this.ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("JoinLines", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -518,7 +518,7 @@ namespace AxSisLib {
             return retVal;
         }
         
-        public virtual short CreateBitmap(string filename, System.Double x1, System.Double y1, System.Double x2, System.Double y2, short bLinked, short bStretch) {
+        public virtual short CreateBitmap(string filename, double x1, double y1, double x2, double y2, short bLinked, short bStretch) {
             if (this.ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("CreateBitmap", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -534,11 +534,11 @@ namespace AxSisLib {
             return retVal;
         }
         
-        public virtual System.Double EvaluateFlt(short objectType, int nObject, string formula) {
+        public virtual double EvaluateFlt(short objectType, int nObject, string formula) {
             if (this.ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("EvaluateFlt", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.ocx.EvaluateFlt(objectType, nObject, formula)));
+            double retVal = this.ocx.EvaluateFlt(objectType, nObject, formula);
             return retVal;
         }
         
@@ -606,11 +606,11 @@ namespace AxSisLib {
             return retVal;
         }
         
-        public virtual System.Double GetLineBulge(int nSegment) {
+        public virtual double GetLineBulge(int nSegment) {
             if (this.ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("GetLineBulge", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.ocx.GetLineBulge(nSegment)));
+            double retVal = this.ocx.GetLineBulge(nSegment);
             return retVal;
         }
         
