@@ -10,8 +10,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("SetViewHome", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.SetViewHome(view);
-            return num;
+            return this.ocx.SetViewHome(view);
         }
 
         public virtual int GetPrjCode(string prj)
@@ -20,8 +19,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("GetPrjCode", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.GetPrjCode(prj);
-            return num;
+            return this.ocx.GetPrjCode(prj);
         }
 
         public virtual short SetListFormula(string list, string propertyName, string formula)
@@ -30,8 +28,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("SetListFormula", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.SetListFormula(list, propertyName, formula);
-            return num;
+            return this.ocx.SetListFormula(list, propertyName, formula);
         }
 
         public virtual short DefineNolPrj(string projection, int epsg)
@@ -40,8 +37,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("DefineNolPrj", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.DefineNolPrj(projection, epsg);
-            return num;
+            return this.ocx.DefineNolPrj(projection, epsg);
         }
 
         public virtual short RubberSheetVector(string list)
@@ -50,8 +46,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("RubberSheetVector", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.RubberSheetVector(list);
-            return num;
+            return this.ocx.RubberSheetVector(list);
         }
 
         public virtual short RemoveListAtt(string list, string mnem)
@@ -60,8 +55,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("RemoveListAtt", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.RemoveListAtt(list, mnem);
-            return num;
+            return this.ocx.RemoveListAtt(list, mnem);
         }
 
         public virtual short GetDatasetPrj(int nDataset, string projection)
@@ -70,8 +64,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("GetDatasetPrj", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.GetDatasetPrj(nDataset, projection);
-            return num;
+            return this.ocx.GetDatasetPrj(nDataset, projection);
         }
 
         public virtual short GetViewPrj(string projection)
@@ -80,8 +73,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("GetViewPrj", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.GetViewPrj(projection);
-            return num;
+            return this.ocx.GetViewPrj(projection);
         }
 
         public virtual short SetDatasetPrj(int nDataset, string projection)
@@ -90,8 +82,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("SetDatasetPrj", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.SetDatasetPrj(nDataset, projection);
-            return num;
+            return this.ocx.SetDatasetPrj(nDataset, projection);
         }
 
         public virtual short CreateFormulaGrid(string formula)
@@ -100,8 +91,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("CreateFormulaGrid", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.CreateFormulaGrid(formula);
-            return num;
+            return this.ocx.CreateFormulaGrid(formula);
         }
 
         public virtual string GetListExtent(string list)
@@ -110,8 +100,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("GetListExtent", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetListExtent(list);
-            return str;
+            return this.ocx.GetListExtent(list);
         }
 
         public virtual int ScanList(string listOut, string listIn, string filter, string locus)
@@ -120,8 +109,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("ScanList", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.ScanList(listOut, listIn, filter, locus);
-            return num;
+            return this.ocx.ScanList(listOut, listIn, filter, locus);
         }
 
         public virtual short SelectList(string list)
@@ -130,8 +118,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("SelectList", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.SelectList(list);
-            return num;
+            return this.ocx.SelectList(list);
         }
 
         public virtual short IsoRoute(string list, double x, double y, double z, double r, double isoVal, string formula, string filter, string locusNoGo)
@@ -140,8 +127,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("IsoRoute", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.IsoRoute(list, x, y, z, r, isoVal, formula, filter, locusNoGo);
-            return num;
+            return this.ocx.IsoRoute(list, x, y, z, r, isoVal, formula, filter, locusNoGo);
         }
 
         public virtual short SetListFlt(string list, string propertyName, double value)
@@ -150,8 +136,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("SetListFlt", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.SetListFlt(list, propertyName, value);
-            return num;
+            return this.ocx.SetListFlt(list, propertyName, value);
         }
 
         public virtual short SetListInt(string list, string propertyName, int value)
@@ -160,8 +145,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("SetListInt", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.SetListInt(list, propertyName, value);
-            return num;
+            return this.ocx.SetListInt(list, propertyName, value);
         }
 
         public virtual short SetListStr(string list, string propertyName, string value)
@@ -170,8 +154,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("SetListStr", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.SetListStr(list, propertyName, value);
-            return num;
+            return this.ocx.SetListStr(list, propertyName, value);
         }
 
         public virtual short DefineNolObject(string aclass, string aname, string @implicit)
@@ -180,8 +163,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("DefineNolObject", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.DefineNolObject(aclass, aname, @implicit);
-            return num;
+            return this.ocx.DefineNolObject(aclass, aname, @implicit);
         }
 
         public virtual short LoadSwd(string filename)
@@ -190,8 +172,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("LoadSwd", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.LoadSwd(filename);
-            return num;
+            return this.ocx.LoadSwd(filename);
         }
 
         public virtual short SaveSwd(string filename)
@@ -200,8 +181,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("SaveSwd", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.SaveSwd(filename);
-            return num;
+            return this.ocx.SaveSwd(filename);
         }
 
         public virtual short InsertFeatureCode(int fcode)
@@ -210,8 +190,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("InsertFeatureCode", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.InsertFeatureCode(fcode);
-            return num;
+            return this.ocx.InsertFeatureCode(fcode);
         }
 
         public virtual short CleanLines(string list, double tolerance, short options)
@@ -220,8 +199,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("CleanLines", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.CleanLines(list, tolerance, options);
-            return num;
+            return this.ocx.CleanLines(list, tolerance, options);
         }
 
         public virtual short CreateBufferFromItems(string list, double radius, double resolution)
@@ -230,8 +208,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("CreateBufferFromItems", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.CreateBufferFromItems(list, radius, resolution);
-            return num;
+            return this.ocx.CreateBufferFromItems(list, radius, resolution);
         }
 
         public virtual short CreateDbTable(string table, string rs, string linkfields, short bReadOnly)
@@ -240,8 +217,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("CreateDbTable", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.CreateDbTable(table, rs, linkfields, bReadOnly);
-            return num;
+            return this.ocx.CreateDbTable(table, rs, linkfields, bReadOnly);
         }
 
         public virtual short CreateGraticule(double x1, double y1, double x2, double y2)
@@ -250,8 +226,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("CreateGraticule", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.CreateGraticule(x1, y1, x2, y2);
-            return num;
+            return this.ocx.CreateGraticule(x1, y1, x2, y2);
         }
 
         public virtual short CopyFeatureCode(int fcodeTo, int fcodeFrom, string ftable)
@@ -260,8 +235,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("CopyFeatureCode", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.CopyFeatureCode(fcodeTo, fcodeFrom, ftable);
-            return num;
+            return this.ocx.CopyFeatureCode(fcodeTo, fcodeFrom, ftable);
         }
 
         public virtual short ExportFeatureTable(string ftable, string filename)
@@ -270,8 +244,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("ExportFeatureTable", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.ExportFeatureTable(ftable, filename);
-            return num;
+            return this.ocx.ExportFeatureTable(ftable, filename);
         }
 
         public virtual string GetFeatureTableBranches(int fcode, short bCascade)
@@ -280,8 +253,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("GetFeatureTableBranches", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetFeatureTableBranches(fcode, bCascade);
-            return str;
+            return this.ocx.GetFeatureTableBranches(fcode, bCascade);
         }
 
         public virtual string GetImplicitNolObject(string aclass, string aname)
@@ -290,8 +262,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("GetImplicitNolObject", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetImplicitNolObject(aclass, aname);
-            return str;
+            return this.ocx.GetImplicitNolObject(aclass, aname);
         }
 
         public virtual short ImportFeatureTable(string ftable, string filename)
@@ -300,8 +271,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("ImportFeatureTable", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.ImportFeatureTable(ftable, filename);
-            return num;
+            return this.ocx.ImportFeatureTable(ftable, filename);
         }
 
         public virtual short LoadFeatureTable(string ftable)
@@ -310,8 +280,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("LoadFeatureTable", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.LoadFeatureTable(ftable);
-            return num;
+            return this.ocx.LoadFeatureTable(ftable);
         }
 
         public virtual short RemoveFeatureCode(int fcode)
@@ -320,8 +289,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("RemoveFeatureCode", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.RemoveFeatureCode(fcode);
-            return num;
+            return this.ocx.RemoveFeatureCode(fcode);
         }
 
         public virtual short StoreFeatureTable(string ftable)
@@ -330,8 +298,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("StoreFeatureTable", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.StoreFeatureTable(ftable);
-            return num;
+            return this.ocx.StoreFeatureTable(ftable);
         }
 
         public virtual short TopoClean(string list, double tolerance, short options)
@@ -340,8 +307,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("TopoClean", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.TopoClean(list, tolerance, options);
-            return num;
+            return this.ocx.TopoClean(list, tolerance, options);
         }
 
         public virtual short TopoCreateArea()
@@ -350,8 +316,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("TopoCreateArea", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.TopoCreateArea();
-            return num;
+            return this.ocx.TopoCreateArea();
         }
 
         public virtual short TopoCreateLine()
@@ -360,8 +325,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("TopoCreateLine", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.TopoCreateLine();
-            return num;
+            return this.ocx.TopoCreateLine();
         }
 
         public virtual short BulgeTo(double angle, double x, double y)
@@ -370,8 +334,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("BulgeTo", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.BulgeTo(angle, x, y);
-            return num;
+            return this.ocx.BulgeTo(angle, x, y);
         }
 
         public virtual short NolOwn(short nPos, short bOwn)
@@ -380,8 +343,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("NolOwn", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.NolOwn(nPos, bOwn);
-            return num;
+            return this.ocx.NolOwn(nPos, bOwn);
         }
 
         public virtual string GetErrorString(short errorCode)
@@ -390,8 +352,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("GetErrorString", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetErrorString(errorCode);
-            return str;
+            return this.ocx.GetErrorString(errorCode);
         }
 
         public virtual short RemoveOverlayTheme(short pos, short nTheme)
@@ -400,8 +361,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("RemoveOverlayTheme", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.RemoveOverlayTheme(pos, nTheme);
-            return num;
+            return this.ocx.RemoveOverlayTheme(pos, nTheme);
         }
 
         public virtual short CreateKeyMap(double x1, double y1, double x2, double y2, string list, string backdrop, string view)
@@ -410,8 +370,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("CreateKeyMap", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.CreateKeyMap(x1, y1, x2, y2, list, backdrop, view);
-            return num;
+            return this.ocx.CreateKeyMap(x1, y1, x2, y2, list, backdrop, view);
         }
 
         public virtual short CreateScaleBar(double x, double y, double z, string shape, double a)
@@ -420,8 +379,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("CreateScaleBar", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.CreateScaleBar(x, y, z, shape, a);
-            return num;
+            return this.ocx.CreateScaleBar(x, y, z, shape, a);
         }
 
         public virtual short SetCoordUnits(short nDim, short units, short places)
@@ -430,8 +388,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("SetCoordUnits", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.SetCoordUnits(nDim, units, places);
-            return num;
+            return this.ocx.SetCoordUnits(nDim, units, places);
         }
 
         public virtual short CreateBoxLabel(double x1, double y1, double z1, double h, string text, double x2, double y2, double z2)
@@ -440,8 +397,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("CreateBoxLabel", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.CreateBoxLabel(x1, y1, z1, h, text, x2, y2, z2);
-            return num;
+            return this.ocx.CreateBoxLabel(x1, y1, z1, h, text, x2, y2, z2);
         }
 
         public virtual short CreateQZoneFromGrid(double v1, double v2)
@@ -450,8 +406,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("CreateQZoneFromGrid", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.CreateQZoneFromGrid(v1, v2);
-            return num;
+            return this.ocx.CreateQZoneFromGrid(v1, v2);
         }
 
         public virtual short CreateScatterGrid(string list, string formula, short mode, double ox, double oy, double oz, double cx, double cy)
@@ -460,8 +415,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("CreateScatterGrid", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.CreateScatterGrid(list, formula, mode, ox, oy, oz, cx, cy);
-            return num;
+            return this.ocx.CreateScatterGrid(list, formula, mode, ox, oy, oz, cx, cy);
         }
 
         public virtual short ExportVrml(string filename)
@@ -470,8 +424,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("ExportVrml", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.ExportVrml(filename);
-            return num;
+            return this.ocx.ExportVrml(filename);
         }
 
         public virtual string GetBlobExtent(string blob, string prj, short fmt)
@@ -480,8 +433,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("GetBlobExtent", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetBlobExtent(blob, prj, fmt);
-            return str;
+            return this.ocx.GetBlobExtent(blob, prj, fmt);
         }
 
         public virtual double GetLengthUpto(double arclenStart, double x, double y, double z)
@@ -490,8 +442,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("GetLengthUpto", ActiveXInvokeKind.MethodInvoke);
             }
-            double num = this.ocx.GetLengthUpto(arclenStart, x, y, z);
-            return num;
+            return this.ocx.GetLengthUpto(arclenStart, x, y, z);
         }
 
         public virtual double MeasureGreatCircle(double x1, double y1, double z1, double x2, double y2, double z2, string datum)
@@ -500,8 +451,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("MeasureGreatCircle", ActiveXInvokeKind.MethodInvoke);
             }
-            double num = this.ocx.MeasureGreatCircle(x1, y1, z1, x2, y2, z2, datum);
-            return num;
+            return this.ocx.MeasureGreatCircle(x1, y1, z1, x2, y2, z2, datum);
         }
 
         public virtual short SetGridItemValue(double x, double y, double z, double v)
@@ -510,8 +460,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("SetGridItemValue", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.SetGridItemValue(x, y, z, v);
-            return num;
+            return this.ocx.SetGridItemValue(x, y, z, v);
         }
 
         public virtual short SetLineBulge(int nSegment, double bulge)
@@ -520,8 +469,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("SetLineBulge", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.SetLineBulge(nSegment, bulge);
-            return num;
+            return this.ocx.SetLineBulge(nSegment, bulge);
         }
 
         public virtual short SetLinePt(int nv, double x, double y, double z)
@@ -530,8 +478,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("SetLinePt", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.SetLinePt(nv, x, y, z);
-            return num;
+            return this.ocx.SetLinePt(nv, x, y, z);
         }
 
         public virtual short TopoEdgeFill(string seed, short bForwards, string filter)
@@ -540,8 +487,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("TopoEdgeFill", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.TopoEdgeFill(seed, bForwards, filter);
-            return num;
+            return this.ocx.TopoEdgeFill(seed, bForwards, filter);
         }
 
         public virtual short Set3DView(short bSetView0, double xEye, double yEye, double zEye, double xLook, double yLook, double zLook)
@@ -550,8 +496,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("Set3DView", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.Set3DView(bSetView0, xEye, yEye, zEye, xLook, yLook, zLook);
-            return num;
+            return this.ocx.Set3DView(bSetView0, xEye, yEye, zEye, xLook, yLook, zLook);
         }
 
         public virtual double GetAngleFromLength(double arclen)
@@ -560,8 +505,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("GetAngleFromLength", ActiveXInvokeKind.MethodInvoke);
             }
-            double num = this.ocx.GetAngleFromLength(arclen);
-            return num;
+            return this.ocx.GetAngleFromLength(arclen);
         }
 
         public virtual string GetPosFromLength(double arclen)
@@ -570,8 +514,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("GetPosFromLength", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetPosFromLength(arclen);
-            return str;
+            return this.ocx.GetPosFromLength(arclen);
         }
 
         public virtual double GetSelfIntersection()
@@ -580,8 +523,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("GetSelfIntersection", ActiveXInvokeKind.MethodInvoke);
             }
-            double num = this.ocx.GetSelfIntersection();
-            return num;
+            return this.ocx.GetSelfIntersection();
         }
 
         public virtual string GetTgtFromLength(double arclen)
@@ -590,8 +532,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("GetTgtFromLength", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetTgtFromLength(arclen);
-            return str;
+            return this.ocx.GetTgtFromLength(arclen);
         }
 
         public virtual short BezierTo(double x1, double y1, double z1, double x2, double y2, double z2, double x3, double y3, double z3)
@@ -600,8 +541,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("BezierTo", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.BezierTo(x1, y1, z1, x2, y2, z2, x3, y3, z3);
-            return num;
+            return this.ocx.BezierTo(x1, y1, z1, x2, y2, z2, x3, y3, z3);
         }
 
         public virtual short CopyThemeComponent(short componentTo, short componentFrom, string theme)
@@ -610,8 +550,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("CopyThemeComponent", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.CopyThemeComponent(componentTo, componentFrom, theme);
-            return num;
+            return this.ocx.CopyThemeComponent(componentTo, componentFrom, theme);
         }
 
         public virtual short CreateBarTheme(short nBlocks)
@@ -620,8 +559,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("CreateBarTheme", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.CreateBarTheme(nBlocks);
-            return num;
+            return this.ocx.CreateBarTheme(nBlocks);
         }
 
         public virtual short CreateEllipse(double x1, double y1, double x2, double y2)
@@ -630,8 +568,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("CreateEllipse", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.CreateEllipse(x1, y1, x2, y2);
-            return num;
+            return this.ocx.CreateEllipse(x1, y1, x2, y2);
         }
 
         public virtual short CreateExtrusion(double height)
@@ -640,8 +577,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("CreateExtrusion", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.CreateExtrusion(height);
-            return num;
+            return this.ocx.CreateExtrusion(height);
         }
 
         public virtual short CreateExtrudeTheme(string formula)
@@ -650,8 +586,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("CreateExtrudeTheme", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.CreateExtrudeTheme(formula);
-            return num;
+            return this.ocx.CreateExtrudeTheme(formula);
         }
 
         public virtual short CreateGraduatedTheme(string formula)
@@ -660,8 +595,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("CreateGraduatedTheme", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.CreateGraduatedTheme(formula);
-            return num;
+            return this.ocx.CreateGraduatedTheme(formula);
         }
 
         public virtual short CreateGridFromQZone()
@@ -670,8 +604,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("CreateGridFromQZone", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.CreateGridFromQZone();
-            return num;
+            return this.ocx.CreateGridFromQZone();
         }
 
         public virtual short CreateIndividualTheme(string formula, short nValues)
@@ -680,8 +613,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("CreateIndividualTheme", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.CreateIndividualTheme(formula, nValues);
-            return num;
+            return this.ocx.CreateIndividualTheme(formula, nValues);
         }
 
         public virtual short CreateLabelTheme(string formula)
@@ -690,8 +622,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("CreateLabelTheme", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.CreateLabelTheme(formula);
-            return num;
+            return this.ocx.CreateLabelTheme(formula);
         }
 
         public virtual short CreatePieTheme(short nSlices)
@@ -700,8 +631,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("CreatePieTheme", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.CreatePieTheme(nSlices);
-            return num;
+            return this.ocx.CreatePieTheme(nSlices);
         }
 
         public virtual short CreateRangeTheme(string formula, short nRanges)
@@ -710,8 +640,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("CreateRangeTheme", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.CreateRangeTheme(formula, nRanges);
-            return num;
+            return this.ocx.CreateRangeTheme(formula, nRanges);
         }
 
         public virtual short CreateSurface()
@@ -720,8 +649,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("CreateSurface", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.CreateSurface();
-            return num;
+            return this.ocx.CreateSurface();
         }
 
         public virtual short CreateThiessen(string listOutput, string list, short bClipToCurItem)
@@ -730,8 +658,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("CreateThiessen", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.CreateThiessen(listOutput, list, bClipToCurItem);
-            return num;
+            return this.ocx.CreateThiessen(listOutput, list, bClipToCurItem);
         }
 
         public virtual short CreateTin(string list)
@@ -740,8 +667,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("CreateTin", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.CreateTin(list);
-            return num;
+            return this.ocx.CreateTin(list);
         }
 
         public virtual short DefineNolView(string view)
@@ -750,8 +676,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("DefineNolView", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.DefineNolView(view);
-            return num;
+            return this.ocx.DefineNolView(view);
         }
 
         public virtual string GetPropertyDescription(string prop)
@@ -760,8 +685,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("GetPropertyDescription", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetPropertyDescription(prop);
-            return str;
+            return this.ocx.GetPropertyDescription(prop);
         }
 
         public virtual string Get3DEye()
@@ -770,8 +694,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("Get3DEye", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.Get3DEye();
-            return str;
+            return this.ocx.Get3DEye();
         }
 
         public virtual string Get3DLook()
@@ -780,8 +703,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("Get3DLook", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.Get3DLook();
-            return str;
+            return this.ocx.Get3DLook();
         }
 
         public virtual short InsertSchemaColumn(string formula, short nColumn)
@@ -790,8 +712,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("InsertSchemaColumn", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.InsertSchemaColumn(formula, nColumn);
-            return num;
+            return this.ocx.InsertSchemaColumn(formula, nColumn);
         }
 
         public virtual short LoadSchema(string schema)
@@ -800,8 +721,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("LoadSchema", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.LoadSchema(schema);
-            return num;
+            return this.ocx.LoadSchema(schema);
         }
 
         public virtual short LoadTheme(string theme)
@@ -810,8 +730,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("LoadTheme", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.LoadTheme(theme);
-            return num;
+            return this.ocx.LoadTheme(theme);
         }
 
         public virtual short RecallNolView(string view)
@@ -820,8 +739,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("RecallNolView", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.RecallNolView(view);
-            return num;
+            return this.ocx.RecallNolView(view);
         }
 
         public virtual short RemoveSchemaColumn(short nColumn)
@@ -830,8 +748,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("RemoveSchemaColumn", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.RemoveSchemaColumn(nColumn);
-            return num;
+            return this.ocx.RemoveSchemaColumn(nColumn);
         }
 
         public virtual short StoreSchema(string schema)
@@ -840,8 +757,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("StoreSchema", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.StoreSchema(schema);
-            return num;
+            return this.ocx.StoreSchema(schema);
         }
 
         public virtual short StoreTheme(string theme)
@@ -850,8 +766,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("StoreTheme", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.StoreTheme(theme);
-            return num;
+            return this.ocx.StoreTheme(theme);
         }
 
         public virtual short ImportDataset(string dataset, short pos)
@@ -860,8 +775,7 @@ namespace AxSisLib
             {
                 throw new InvalidActiveXStateException("ImportDataset", ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.ImportDataset(dataset, pos);
-            return num;
+            return this.ocx.ImportDataset(dataset, pos);
         }
     }
 }
